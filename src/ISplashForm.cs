@@ -1,0 +1,8 @@
+namespace MediaOrganizer {
+    /// <summary>
+    /// A splash window that shows the current start-up step.
+    /// </summary>
+    public interface ISplashForm {
+        void SetStatus(string sNewStatus);
+    }
+}

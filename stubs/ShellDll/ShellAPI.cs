@@ -1,0 +1,30 @@
+// Stand-in for the Windows shell call SHGetFileInfo of the library ShellDll (not served by any
+// package registry): hands out the associated icon of an existing file; for anything else it
+// returns zero and leaves hIcon zero.
+using System;
+using System.Drawing;
+using System.IO;
+
+namespace ShellDll {
+    public static class ShellAPI {
+        public struct SHFILEINFO {
+            public IntPtr hIcon;
+        }
+
+        [Flags]
+        public enum SHGFI : uint {
+            SHGFI_SMALLICON = 0x1,
+            SHGFI_ICON = 0x100
+        }
+
+        public static IntPtr SHGetFileInfo(string pszPath, uint dwFileAttributes, ref SHFILEINFO psfi, int cbFileInfo, SHGFI uFlags) {
+            psfi.hIcon = IntPtr.Zero;
+            if (!File.Exists(pszPath)) return IntPtr.Zero;
+            using (Icon oIcon = Icon.ExtractAssociatedIcon(pszPath))
+            using (Bitmap oBitmap = oIcon.ToBitmap()) {
+                psfi.hIcon = oBitmap.GetHicon();
+            }
+            return new IntPtr(1);
+        }
+    }
+}
