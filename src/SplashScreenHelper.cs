@@ -10,7 +10,7 @@ namespace MediaOrganizer {
         public static void Show(Form oSplash) {
             _oSplash = oSplash;
             _oSplash.Show();
-            _oSplash.Refresh();
+            Application.DoEvents();
         }
 
         /// <summary>
@@ -22,7 +22,7 @@ namespace MediaOrganizer {
                 ISplashForm oSplash = _oSplash as ISplashForm;
                 if (oSplash == null) return;
                 oSplash.SetStatus(value);
-                _oSplash.Refresh();
+                Application.DoEvents();
             }
         }
 
