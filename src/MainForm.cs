@@ -210,8 +210,8 @@ namespace MediaOrganizer
         {
             this.oTrayIcon.Visible = true;
             this.WindowState = FormWindowState.Minimized;
-            this.Hide();
             this.ShowInTaskbar = false;
+            this.Hide();
         }
 
         private void ShowFromTray()

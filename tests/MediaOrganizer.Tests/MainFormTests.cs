@@ -99,7 +99,7 @@ namespace MediaOrganizer.Tests
         }
 
         [Fact]
-        public void Close_WithRememberedTrayChoice_HidesWithoutAsking()
+        public void Close_WithRememberedTrayChoice_HidesWithoutAsking_AndTrayMenuShowsAgain()
         {
             Properties.Settings oSettings = new Properties.Settings();
             oSettings.AskForTrayMinimize = false;
@@ -112,7 +112,12 @@ namespace MediaOrganizer.Tests
 
                 Assert.False(oForm.Visible);
                 Assert.False(oForm.IsDisposed);
-                Assert.True(GetField<NotifyIcon>(oForm, "oTrayIcon").Visible);
+                NotifyIcon oTrayIcon = GetField<NotifyIcon>(oForm, "oTrayIcon");
+                Assert.True(oTrayIcon.Visible);
+
+                GetField<ToolStripMenuItem>(oForm, "anzeigenToolStripMenuItem").PerformClick();
+                Assert.True(oForm.Visible);
+                Assert.False(oTrayIcon.Visible);
             }
         }
     }
