@@ -306,7 +306,7 @@ namespace MediaOrganizer
 				var oModuleBoxEntry = oModuleBox.Items[0] as ModuleBoxEntry;
 				if (oModuleBoxEntry == null) return;
 				// The back-reference to the profile is set before the category is added.
-				var oCategory = new Category("Neue Kateorie", oModuleBoxEntry.GUID) {Profile = _oProfile};
+				var oCategory = new Category("Neue Kategorie", oModuleBoxEntry.GUID) {Profile = _oProfile};
 				_oProfile.Categories.Add(oCategory);
 				_oProfile.Changed = true;
 			}
