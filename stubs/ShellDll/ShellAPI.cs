@@ -1,6 +1,6 @@
 // Stand-in for the Windows shell call SHGetFileInfo of the library ShellDll (not served by any
-// package registry): hands out the associated icon of an existing file; for anything else it
-// returns zero and leaves hIcon zero.
+// package registry): hands out the associated icon of an existing file, 16x16 with SHGFI_SMALLICON;
+// for anything else it returns zero and leaves hIcon zero.
 using System;
 using System.Drawing;
 using System.IO;
@@ -21,7 +21,8 @@ namespace ShellDll {
             psfi.hIcon = IntPtr.Zero;
             if (!File.Exists(pszPath)) return IntPtr.Zero;
             using (Icon oIcon = Icon.ExtractAssociatedIcon(pszPath))
-            using (Bitmap oBitmap = oIcon.ToBitmap()) {
+            using (Bitmap oLarge = oIcon.ToBitmap())
+            using (Bitmap oBitmap = (uFlags & SHGFI.SHGFI_SMALLICON) != 0 ? new Bitmap(oLarge, 16, 16) : new Bitmap(oLarge)) {
                 psfi.hIcon = oBitmap.GetHicon();
             }
             return new IntPtr(1);

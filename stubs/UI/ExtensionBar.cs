@@ -50,10 +50,6 @@ namespace MediaOrganizer.UI {
             }
         }
 
-        public bool Expanded {
-            get { return _bExpanded; }
-        }
-
         public bool AutoLayout {
             get { return _bAutoLayout; }
             set { _bAutoLayout = value; PerformLayout(); }
