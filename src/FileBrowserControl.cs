@@ -1,3 +1,4 @@
+using System.ComponentModel;
 using System.Diagnostics;
 using System.IO;
 using MediaOrganizer.Interop;
@@ -20,7 +21,12 @@ namespace MediaOrganizer {
                 RefreshList();
             }
             else if (File.Exists(sPath)) {
-                Process.Start(sPath);
+                try {
+                    Process.Start(sPath);
+                }
+                catch (Win32Exception oException) {
+                    DialogHelper.ShowError("Die Datei \"" + sPath + "\" konnte nicht gestartet werden: " + oException.Message);
+                }
             }
             else {
                 DialogHelper.ShowError("Der Pfad \"" + sPath + "\" konnte nicht gefunden werden!");

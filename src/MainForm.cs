@@ -224,6 +224,7 @@ namespace MediaOrganizer
 
         private void oCloseApplicationTray_Click(object sender, EventArgs e)
         {
+            this.oTrayIcon.Visible = false;
             Application.Exit();
         }
 
