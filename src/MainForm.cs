@@ -270,6 +270,7 @@ namespace MediaOrganizer
         {
             ProfileEditorForm oDialog = new ProfileEditorForm(_oProfile);
             oDialog.ShowDialog(this);
+            oDialog.Dispose();
             RefreshProfile();
 
             if (_oProfile.Changed)
@@ -376,6 +377,7 @@ namespace MediaOrganizer
                 }
             }
             _oProfile = new Profile();
+            this.Text = TITLE;
             RefreshProfile();
         }
 

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using MediaOrganizer;
 using MediaOrganizer.UI;
 using System.Windows.Forms;
@@ -150,10 +151,16 @@ namespace MediaOrganizer {
                 return;
             }
             this.SuspendLayout();
-            foreach (ExtensionBar oExtBar in oExtensionBarContainer.Items) { //Remove all
+            foreach (ExtensionBar oExtBar in oExtensionBarContainer.Items.Cast<ExtensionBar>().ToList()) { //Remove all
                 oExtensionBarContainer.Items.Remove(oExtBar);
                 if(!oExtBar.Equals(oActions))
                     oExtBar.Dispose();
+            }
+            foreach (Control oAct in oActions.ExtensionBarItems.ToList()) {
+                if (oAct.Tag is ModuleAction) {
+                    oActions.ExtensionBarItems.Remove(oAct);
+                    oAct.Dispose();
+                }
             }
             if (_oModuleControl != null) {
                 Controls.Remove(_oModuleControl);
@@ -247,7 +254,10 @@ namespace MediaOrganizer {
             ShellAPI.SHFILEINFO shinfo = new ShellAPI.SHFILEINFO();
             IntPtr hImgSmall = ShellAPI.SHGetFileInfo(sPath, 0, ref shinfo, Marshal.SizeOf(shinfo), ShellAPI.SHGFI.SHGFI_ICON | ShellAPI.SHGFI.SHGFI_SMALLICON);
             Icon myIcon = Icon.FromHandle(shinfo.hIcon);
-            return myIcon.ToBitmap();
+            Image oImage = myIcon.ToBitmap();
+            myIcon.Dispose();
+            ShellAPI.DestroyIcon(shinfo.hIcon);
+            return oImage;
         }
 
         private void oActions_StateChanged(object sender, ExtensionBarEventArgs e) {

@@ -50,6 +50,7 @@ namespace MediaOrganizer
 		{
 			var oNode = oProfileView.SelectedNode as GroupNode;
 			if (oNode == null) return;
+			GroupIconType oOldIcon = oNode.Group.Icon;
 
 			// Indices follow the designer item order: 0 is "Normal", 1 is "Verzeichnisse", 2 is
 			// "Programme". Any other index, including -1, falls back to no icon.
@@ -68,7 +69,7 @@ namespace MediaOrganizer
 					oNode.Group.Icon = GroupIconType.None;
 					break;
 			}
-			_oProfile.Changed = true;
+			if (oNode.Group.Icon != oOldIcon) _oProfile.Changed = true;
 		}
 
 		private void oProfileView_AfterSelect(object sender, TreeViewEventArgs e)
@@ -248,10 +249,10 @@ namespace MediaOrganizer
 				_oProfile.Changed = true;
 			}
 
-			// The tree is rebuilt from the model, so the new order shows up. The earlier node
-			// object is then selected again by reference.
+			// The tree is rebuilt from the model, so the new order shows up. The new node that
+			// stands for the same model object is then selected.
 			PopulateProfile();
-			if (oOldNode != null) oProfileView.SelectedNode = oOldNode;
+			if (oOldNode != null) oProfileView.SelectedNode = FindNode(oProfileView.Nodes, GetModel(oOldNode));
 		}
 
 		private void oDownBtn_Click(object sender, EventArgs e)
@@ -278,7 +279,7 @@ namespace MediaOrganizer
 			}
 
 			PopulateProfile();
-			if (oOldNode != null) oProfileView.SelectedNode = oOldNode;
+			if (oOldNode != null) oProfileView.SelectedNode = FindNode(oProfileView.Nodes, GetModel(oOldNode));
 		}
 
 		private void oTargetBox_TextChanged(object sender, EventArgs e)
@@ -418,6 +419,30 @@ namespace MediaOrganizer
 
 			oProfileView.EndUpdate();
 			oProfileView.ExpandAll();
+		}
+
+		/// <summary>
+		/// Returns the category, group or item that the node stands for, or null for the profile.
+		/// </summary>
+		private static object GetModel(TreeNode oNode)
+		{
+			if (oNode is CategoryNode) return ((CategoryNode) oNode).Category;
+			if (oNode is GroupNode) return ((GroupNode) oNode).Group;
+			if (oNode is ItemNode) return ((ItemNode) oNode).Item;
+			return null;
+		}
+
+		/// <summary>
+		/// Finds the node, among the given ones and their children, that stands for the model object.
+		/// </summary>
+		private static TreeNode FindNode(TreeNodeCollection coNodes, object oModel)
+		{
+			foreach (TreeNode oNode in coNodes)
+			{
+				TreeNode oFound = GetModel(oNode) == oModel ? oNode : FindNode(oNode.Nodes, oModel);
+				if (oFound != null) return oFound;
+			}
+			return null;
 		}
 
 		#endregion

@@ -1,9 +1,10 @@
 // Stand-in for the Windows shell call SHGetFileInfo of the library ShellDll (not served by any
 // package registry): hands out the associated icon of an existing file, 16x16 with SHGFI_SMALLICON;
-// for anything else it returns zero and leaves hIcon zero.
+// for anything else it returns zero and leaves hIcon zero. DestroyIcon frees such a handle.
 using System;
 using System.Drawing;
 using System.IO;
+using System.Runtime.InteropServices;
 
 namespace ShellDll {
     public static class ShellAPI {
@@ -27,5 +28,15 @@ namespace ShellDll {
             }
             return new IntPtr(1);
         }
+
+        /// <summary>
+        /// Under Mono, the handle from Bitmap.GetHicon is a GDI+ bitmap of its own.
+        /// </summary>
+        public static bool DestroyIcon(IntPtr hIcon) {
+            return GdipDisposeImage(hIcon) == 0;
+        }
+
+        [DllImport("gdiplus.dll")]
+        private static extern int GdipDisposeImage(IntPtr image);
     }
 }

@@ -138,6 +138,11 @@ namespace MediaOrganizer.UI {
             _oOwner.Controls.Add(oItem);
         }
 
+        public void Remove(Control oItem) {
+            _coItems.Remove(oItem);
+            _oOwner.Controls.Remove(oItem);
+        }
+
         public void AddRange(Control[] coItems) {
             foreach (Control oItem in coItems) Add(oItem);
         }

@@ -49,8 +49,7 @@ namespace MediaOrganizer.UI {
     }
 
     /// <summary>
-    /// The container's bars in the order added. Enumerates a copy, so a bar may be removed while
-    /// the bars are enumerated.
+    /// The container's bars in the order added.
     /// </summary>
     public class ExtensionBarCollection : IEnumerable {
         private readonly List<ExtensionBar> _coBars = new List<ExtensionBar>();
@@ -72,7 +71,7 @@ namespace MediaOrganizer.UI {
         }
 
         public IEnumerator GetEnumerator() {
-            return new List<ExtensionBar>(_coBars).GetEnumerator();
+            return _coBars.GetEnumerator();
         }
     }
 }

@@ -56,6 +56,7 @@ namespace MediaOrganizer.Tests
                 Assert.True(Click(Node(2), "oUpBtn"));
                 Assert.Same(oNew, _oProfile.Categories[1]);
                 Assert.Equal("Dritte", Node(1).Text);
+                Assert.Same(Node(1), View.SelectedNode);
                 Assert.True(Click(Node(1), "oDeleteBtn"));
                 Assert.DoesNotContain(oNew, _oProfile.Categories);
 
@@ -67,6 +68,7 @@ namespace MediaOrganizer.Tests
                 Assert.Equal("Gruppe", oGroup.Title);
                 Assert.True(Click(Node(0, 1), "oDownBtn"));
                 Assert.Same(oGroup, oCategory.Groups[1]);
+                Assert.Same(Node(0, 2), View.SelectedNode);
                 Assert.True(Click(Node(0, 1), "oDeleteBtn"));
                 Assert.DoesNotContain(oGroup, oCategory.Groups);
 

@@ -95,6 +95,11 @@ namespace MediaOrganizer.Tests
                 File.WriteAllText(Path.Combine(_sTempDir, "Neu.txt"), "");
                 oRefresh.PerformClick();
                 Assert.Contains("Neu.txt", oList.Items.Cast<string>());
+
+                // Another category replaces the bars and lists the module's actions once.
+                oTab.Category = GetField<Profile>(oForm, "_oProfile").Categories[1];
+                Assert.Equal(new[] { "Leer", "Aktionen" }, oTab.ExtCont.Items.Cast<ExtensionBar>().Select(b => b.Text));
+                Assert.Equal(2, coBars[2].ExtensionBarItems.Count());
             }
         }
 
