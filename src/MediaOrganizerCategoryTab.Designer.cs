@@ -196,7 +196,7 @@ namespace MediaOrganizer {
             oExtensionBarContainer.Items.Add(oActions);
             /* Set Category Configuration */
             IMediaOrganizerModule mdModule = ModuleManager.GetModuleByGuid(_oCategory.Module);
-            MediaOrganizerModuleControl mUsrCtrl = mdModule.GetControl();
+            _oModuleControl = mdModule.GetControl();
 
             foreach (ModuleAction mAct in mdModule.ModuleActions) {
                 ExtensionBarItem ebAct = new ExtensionBarItem();
@@ -206,7 +206,6 @@ namespace MediaOrganizer {
                 ebAct.Click += new EventHandler(oAction_Clicked);
                 this.oActions.ExtensionBarItems.Add(ebAct);
             }
-            _oModuleControl = mUsrCtrl;
             _oModuleControl.Dock= DockStyle.Fill;
             this.Controls.Add(_oModuleControl);
             Controls.SetChildIndex(_oModuleControl,0);
@@ -235,9 +234,9 @@ namespace MediaOrganizer {
         }
         
         private void RefreshGroupIcons() {
-            foreach (ExtensionBar oExtCont in oExtensionBarContainer.Items) {
-                if (oExtCont != oActions) {
-                    foreach (ExtensionBarItem oExtItem in oExtCont.ExtensionBarItems) {
+            foreach (ExtensionBar oExtBar in oExtensionBarContainer.Items) {
+                if (oExtBar != oActions) {
+                    foreach (ExtensionBarItem oExtItem in oExtBar.ExtensionBarItems) {
                         if (oExtItem.Tag != null) {
                             try {                                
                                 oExtItem.Image =GetSmallShellImage(oExtItem.Tag.ToString());                                
@@ -252,7 +251,7 @@ namespace MediaOrganizer {
         private static Image GetSmallShellImage(string sPath) {
             
             ShellAPI.SHFILEINFO shinfo = new ShellAPI.SHFILEINFO();
-            IntPtr hImgSmall = ShellAPI.SHGetFileInfo(sPath, 0, ref shinfo, Marshal.SizeOf(shinfo), ShellAPI.SHGFI.SHGFI_ICON | ShellAPI.SHGFI.SHGFI_SMALLICON);
+            ShellAPI.SHGetFileInfo(sPath, 0, ref shinfo, Marshal.SizeOf(shinfo), ShellAPI.SHGFI.SHGFI_ICON | ShellAPI.SHGFI.SHGFI_SMALLICON);
             Icon myIcon = Icon.FromHandle(shinfo.hIcon);
             Image oImage = myIcon.ToBitmap();
             myIcon.Dispose();
