@@ -13,13 +13,13 @@ namespace MediaOrganizer
 
         private void _oModuleList_SelectedIndexChanged(object sender, EventArgs e)
         {
-            ModuleInfoEntry _oEntry = _oModuleList.SelectedItem as ModuleInfoEntry;
-            if (_oEntry != null)
+            ModuleInfoEntry oEntry = _oModuleList.SelectedItem as ModuleInfoEntry;
+            if (oEntry != null)
             {
-                _oGUID.Text = _oEntry.Module.GUID;
-                _oName.Text = _oEntry.Module.ModuleName;
-                _oAutor.Text = _oEntry.Module.ModulAutor;
-                _oVersion.Text = _oEntry.Module.Version.ToString();
+                _oGUID.Text = oEntry.Module.GUID;
+                _oName.Text = oEntry.Module.ModuleName;
+                _oAutor.Text = oEntry.Module.ModulAutor;
+                _oVersion.Text = oEntry.Module.Version.ToString();
             }
             else
             {
